@@ -1,3 +1,5 @@
+using MySql.Data.MySqlClient.Authentication;
+
 namespace MySql.Data.MySqlClient {
     public class SecBufferTransforms {
         public void transform() {
