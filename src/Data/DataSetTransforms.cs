@@ -38,7 +38,7 @@ namespace System.Data
             ((System.Data.DataSet)null).CreateDataReader();
             color = "Basic";
             name = "FX";
-            oldStateADL = "{\"color\":null,\"objectTracker\":true0,\"parameterTrackers\":[]}";
+            oldStateADL = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[]}";
             ((System.Data.DataSet)null).CreateDataReader((System.Data.DataTable[])null);
             color = "Basic";
             name = "FX";

@@ -346,9 +346,7 @@ namespace Microsoft.ApplicationBlocks.Data
 
             color = "Basic";
             objectTracker = "SQL";
-            parameterTrackers = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[1,3,5]}";
-            // This entry lists [1,3,5], which differs from the connection and transaction siblings
-            // that list [2]. The method has only five arguments, so index 5 is out of range.
+            parameterTrackers = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[2]}";
             SqlHelper.FillDataset((string)null, CommandType.Text, (string)null, (DataSet)null, (string[])null);
 
             color = "Basic";

@@ -8,7 +8,7 @@ namespace System.Web.UI.WebControls {
             string BlackAndWhiteListAsJson;
             Object Tracker;
             DecisionPointTitle = "Basic";
-            DecisionPointType = "fx";
+            DecisionPointType = "FX";
             // Index 0 points at the single String argument, so data passed in is tracked into the
             // new field.
             BlackAndWhiteListAsJson = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
