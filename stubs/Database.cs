@@ -23,11 +23,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 
         public void AddInParameter(DbCommand command, string name, DbType dbType, object value)
         {
-            DbParameter parameter = dbProviderFactory.CreateParameter();
+            DbParameter parameter = AddParameter(command, value);
             parameter.ParameterName = name;
             parameter.DbType = dbType;
-            parameter.Value = value ?? System.DBNull.Value;
-            command.Parameters.Add(parameter);
         }
 
         public object GetParameterValue(DbCommand command, string name) => command.Parameters[name].Value;
@@ -41,11 +39,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         {
             DbCommand command = GetStoredProcCommand(storedProcedureName);
             foreach (object value in parameterValues)
-            {
-                DbParameter parameter = dbProviderFactory.CreateParameter();
-                parameter.Value = value ?? System.DBNull.Value;
-                command.Parameters.Add(parameter);
-            }
+                AddParameter(command, value);
             return command;
         }
 
@@ -88,6 +82,14 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             command.CommandType = commandType;
             command.CommandText = commandText;
             return command;
+        }
+
+        private DbParameter AddParameter(DbCommand command, object value)
+        {
+            DbParameter parameter = dbProviderFactory.CreateParameter();
+            parameter.Value = value ?? System.DBNull.Value;
+            command.Parameters.Add(parameter);
+            return parameter;
         }
 
         private DbConnection Open()
