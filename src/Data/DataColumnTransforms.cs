@@ -37,8 +37,8 @@ namespace System.Data
             new System.Data.DataColumn((string)null, (System.Type)null, (string)null);
 
             // System.Data.DataColumn
-            Basic = "Basic"; FX = "FX"; UntrackedObject = @"{""color"":null,""objectTracker"":false,""parameterTrackers"":[0]}";
-            // Only index 0 is tracked here, even though index 2 is the same string argument as in
+            Basic = "Basic"; FX = "FX"; UntrackedObject = @"{""color"":null,""objectTracker"":false,""parameterTrackers"":[0,2]}";
+            // Indexes 0 and 2 are tracked here, since index 2 is the same string argument as in
             // the three-argument overload above.
             new System.Data.DataColumn((string)null, (System.Type)null, (string)null, System.Data.MappingType.Hidden);
 
