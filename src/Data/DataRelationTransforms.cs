@@ -71,9 +71,9 @@ namespace System.Data
             o = ((System.Data.DataRelation)null).RelationName;
             color = "Basic";
             name = "FX";
-            // The RelationName setter lists no parameter trackers. It only tracks the relation
+            // The RelationName setter tracks the assigned name at index 0 as well as the relation
             // object.
-            oldStateADL = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[]}";
+            oldStateADL = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[0]}";
             ((System.Data.DataRelation)null).RelationName = (System.String)null;
         }
     }
