@@ -23,7 +23,7 @@ namespace System.Data.SqlTypes
         
             category = "Basic";
             processor = "FX";
-            color = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
+            color = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[]}";
             // This unboxes the SqlDateTime stored above and reads Value, which leaves a boxed
             // DateTime in term.
             term = ((System.Data.SqlTypes.SqlDateTime)term).Value;
