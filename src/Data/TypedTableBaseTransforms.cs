@@ -189,23 +189,23 @@ namespace System.Data
 			lastMethodName = "Basic";
 			lastLibrary = "FX";
 			lastJSON = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[0]}";
-            // Only the string overload of ReadXml flags its argument; the Stream, TextReader and
-            // XmlReader overloads rely on the table's taint alone.
+            // Every ReadXml overload flags its argument at index 0, whether a file name, Stream,
+            // TextReader or XmlReader.
             lastReturnValue = ((System.Data.DataTable)default(System.Data.DataTable)).ReadXml((String)default(String));
 
 			lastMethodName = "Basic";
 			lastLibrary = "FX";
-			lastJSON = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[]}";
+			lastJSON = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[0]}";
             lastReturnValue = ((System.Data.DataTable)default(System.Data.DataTable)).ReadXml((System.IO.Stream)default(System.IO.Stream));
 
 			lastMethodName = "Basic";
 			lastLibrary = "FX";
-			lastJSON = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[]}";
+			lastJSON = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[0]}";
             lastReturnValue = ((System.Data.DataTable)default(System.Data.DataTable)).ReadXml((System.IO.TextReader)default(System.IO.TextReader));
 
 			lastMethodName = "Basic";
 			lastLibrary = "FX";
-			lastJSON = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[]}";
+			lastJSON = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[0]}";
             lastReturnValue = ((System.Data.DataTable)default(System.Data.DataTable)).ReadXml((System.Xml.XmlReader)default(System.Xml.XmlReader));
 
 			lastMethodName = "Basic";
