@@ -190,7 +190,7 @@ namespace System
 
 			Color = "Basic";
 			SystemName = "FX";
-			Json = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
+			Json = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1]}";
 			decimal.Subtract((decimal)value, (decimal)value);
 
 			Color = "Basic";
