@@ -62,10 +62,10 @@ namespace System.IO
             color = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
             System.IO.File.Delete( (string) null);
             
-            // Move lists only position 0, the first path.
+            // Move lists both the source and destination paths, like Copy.
             category = "Basic";
             processor = "FILE";
-            color = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
+            color = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1]}";
             System.IO.File.Move( (string) null,  (string)null);
             
             // In the Open overloads, the mode, access and share arguments are never listed. Only
