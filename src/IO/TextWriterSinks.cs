@@ -128,14 +128,14 @@ namespace System.IO
             vstrCome1 = "Basic";
             vstrCome2 = "FILE";
             vstrCome3 = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
-            // This block and the next are identical and model the same two-argument format
-            // overload.
+            // This block models the two-argument format overload and the next block models the
+            // three-argument one.
             vTextWriter.Write((String)null, (Object)null, (Object)null); //bad
 
             vstrCome1 = "Basic";
             vstrCome2 = "FILE";
             vstrCome3 = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
-            vTextWriter.Write((String)null, (Object)null, (Object)null); //bad
+            vTextWriter.Write((String)null, (Object)null, (Object)null, (Object)null); //bad
 
             vstrCome1 = "Basic";
             vstrCome2 = "FILE";
@@ -222,7 +222,7 @@ namespace System.IO
             vstrCome1 = "Basic";
             vstrCome2 = "FILE";
             vstrCome3 = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
-            // The only block with three format arguments. It still tracks just position 0.
+            // The WriteLine block with three format arguments. It still tracks just position 0.
             vTextWriter.WriteLine((String)null, (Object)null, (Object)null, (Object)null); //bad
         }
     }
