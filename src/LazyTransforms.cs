@@ -60,19 +60,19 @@ namespace System
     
             _flow_category = "Basic";
             _flow_subcategory = "FX";
-            _meta_json = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[1]}";
+            _meta_json = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1]}";
             // Once a factory comes first the metadata moves to index 1, and the factory delegate
-            // itself is left untracked.
+            // at index 0 is tracked as well.
             new System.Lazy<object, object>((System.Func<object>)null, (object)null);
     
             _flow_category = "Basic";
             _flow_subcategory = "FX";
-            _meta_json = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[1]}";
+            _meta_json = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1]}";
             new System.Lazy<object, object>((System.Func<object>)null, (object)null, false);
     
             _flow_category = "Basic";
             _flow_subcategory = "FX";
-            _meta_json = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[1]}";
+            _meta_json = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1]}";
             new System.Lazy<object, object>((System.Func<object>)null, (object)null, System.Threading.LazyThreadSafetyMode.None);
     
             _flow_category = "Basic";
