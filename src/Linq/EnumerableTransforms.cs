@@ -399,16 +399,16 @@ public class EnumerableTransforms {
         ((IEnumerable<object>)null).ToLookup<object, object, object>((Func<object, object>)null, (Func<object, object>)null);
         type = "Basic"; field = "FX"; vector = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
         ((IEnumerable<object>)null).ToLookup<object, object, object>((Func<object, object>)null, (Func<object, object>)null, (IEqualityComparer<object>)null);
-        type = "Basic"; field = "FX"; vector = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
+        type = "Basic"; field = "FX"; vector = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1]}";
         ((IEnumerable<object>)null).Union<object>((IEnumerable<object>)null);
-        type = "Basic"; field = "FX"; vector = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
+        type = "Basic"; field = "FX"; vector = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1]}";
         ((IEnumerable<object>)null).Union<object>((IEnumerable<object>)null, (IEqualityComparer<object>)null);
         // Where keeps a subset of the source. The predicate decides membership only.
         type = "Basic"; field = "FX"; vector = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
         ((IEnumerable<object>)null).Where<object>((Func<object, bool>)null);
         type = "Basic"; field = "FX"; vector = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
         ((IEnumerable<object>)null).Where<object>((Func<object, int, bool>)null);
-        type = "Basic"; field = "FX"; vector = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
+        type = "Basic"; field = "FX"; vector = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1]}";
         ((IEnumerable<object>)null).Zip<object, object, object>((IEnumerable<object>)null, (Func<object, object, object>)null);
     }
 }
