@@ -307,8 +307,7 @@ namespace System.Linq
       {
         Name = "Basic";
         VB  = "FX";
-        // Except is recorded with both sequences tracked, unlike Union further down, which lists
-        // only index 0.
+        // Except is recorded with both sequences tracked, as Union further down is.
         VC  = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1]}";
 
         Queryable.Except<object>((IQueryable<object>)null, (IEnumerable<object>)null);
@@ -934,7 +933,7 @@ namespace System.Linq
       {
         Name = "Basic";
         VB  = "FX";
-        VC  = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
+        VC  = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1]}";
 
         Queryable.Union<object>((IQueryable<object>)null, (IEnumerable<object>)null);
       }
@@ -942,7 +941,7 @@ namespace System.Linq
       {
         Name = "Basic";
         VB  = "FX";
-        VC  = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
+        VC  = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1]}";
 
         Queryable.Union<object>((IQueryable<object>)null, (IEnumerable<object>)null, (IEqualityComparer<object>)null);
       }
@@ -966,9 +965,8 @@ namespace System.Linq
       {
         Name = "Basic";
         VB  = "FX";
-        // Zip lists only the first sequence. The second sequence at index 1 and the result
-        // selector are untracked.
-        VC  = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
+        // Zip lists both sequences, at indexes 0 and 1. The result selector is untracked.
+        VC  = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1]}";
 
         Queryable.Zip<object, object, object>((IQueryable<object>)null, (IEnumerable<object>)null, (System.Linq.Expressions.Expression<Func<object, object, object>>)null);
       }
