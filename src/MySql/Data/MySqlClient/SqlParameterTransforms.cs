@@ -26,9 +26,9 @@ namespace MySql.Data.MySqlClient
             color = "Basic";
             objectTracker = "FX";
             parameterTrackers = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
-            // Only the name is tracked here. The second argument is an enum constant, cast to
-            // object so that the (string, object) overload is chosen.
-            new MySqlParameter((string)null, (object)SqlDbType.Text);
+            // Only the name is tracked here. The second argument is a cast number that selects
+            // the (string, MySqlDbType) overload.
+            new MySqlParameter((string)null, (MySqlDbType)752);
 
             color = "Basic";
             objectTracker = "FX";
