@@ -70,14 +70,14 @@ namespace System.Net
     
             _flow_category = "Basic";
             _flow_subcategory = "FILE";
-            // With a method string in the middle the payload moves to index 2, yet this entry
-            // still lists 0 and 1.
-            _meta_json = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1]}";
+            // With a method string in the middle the payload moves to index 2, so this entry
+            // lists 0 and 2.
+            _meta_json = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,2]}";
             ((System.Net.WebClient)null).UploadData((string)null, (string)null, (byte[])null);
     
             _flow_category = "Basic";
             _flow_subcategory = "FILE";
-            _meta_json = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1]}";
+            _meta_json = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,2]}";
             ((System.Net.WebClient)null).UploadData((System.Uri)null, (string)null, (byte[])null);
     
             _flow_category = "Basic";
