@@ -184,12 +184,12 @@ public class StringTransforms
 
         kind = "Basic";
         category = "FX";
-        tracking = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[]}";
+        tracking = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[1]}";
         ((string)null).Replace(' ', ' ');
 
         kind = "Basic";
         category = "FX";
-        tracking = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[]}";
+        tracking = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[1]}";
         ((string)null).Replace((string)null, (string)null);
 
         // Split tracks the separators at index 0 as well as the instance; the count and options
