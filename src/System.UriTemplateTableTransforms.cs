@@ -28,7 +28,7 @@ public class UriTemplateTableTransforms
 
         kind = "Basic";
         category = "FX";
-        tracking = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
+        tracking = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1]}";
         new UriTemplateTable((Uri)null, (Collections.Generic.IEnumerable<Collections.Generic.KeyValuePair<UriTemplate, object>>)null);
 
         // objectTracker true with an empty parameter list means the tracked data comes from the
