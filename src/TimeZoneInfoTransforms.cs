@@ -62,9 +62,9 @@ namespace System
 
             color = "Basic";
             objectTracker = "FX";
-            parameterTrackers = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1]}";
-            // This overload takes three arguments but lists only [0,1]; the destination zone at
-            // index 2 carries no data.
+            parameterTrackers = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1,2]}";
+            // This overload takes three arguments and lists [0,1,2]; the destination zone at
+            // index 2 passes its taint too.
             System.TimeZoneInfo.ConvertTime(System.DateTime.MinValue, (System.TimeZoneInfo)null, (System.TimeZoneInfo)null);
 
             color = "Basic";
@@ -80,7 +80,7 @@ namespace System
             color = "Basic";
             objectTracker = "FX";
             parameterTrackers = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1,2]}";
-            // Both string ids are listed here, unlike the three-argument TimeZoneInfo overload
+            // Both string ids are listed here, as in the three-argument TimeZoneInfo overload
             // above, so ids at index 1 and 2 both pass their taint.
             System.TimeZoneInfo.ConvertTimeBySystemTimeZoneId(System.DateTime.MinValue, (System.String)null, (System.String)null);
 
