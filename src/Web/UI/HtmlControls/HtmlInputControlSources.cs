@@ -12,7 +12,7 @@ namespace System.Web.UI.HtmlControls
             object _flow_return_val0 = null;
 
             _flow_category = "Basic";
-            _flow_subcategory = "FX";
+            _flow_subcategory = "INPUT";
             _meta_json = "{\"color\":null,\"objectMarker\":false,\"parameterMarkers\":[]}";
             // An empty parameter list marks the value this property returns as outside data; the
             // setter entry below has no marker list of its own.
