@@ -95,9 +95,9 @@ namespace System.Web.UI.WebControls
 
             va = @"Basic";
             od = @"FX";
-            // In this overload the second string at position 2 is not tracked either; only
-            // position 0 is listed.
-            ra = @"{""color"":null,""objectTracker"":false,""parameterTrackers"":[0]}";
+            // In this overload the second string at position 2, the body, is tracked as well as
+            // position 0.
+            ra = @"{""color"":null,""objectTracker"":false,""parameterTrackers"":[0,2]}";
             var MailMessage2 = ((global::System.Web.UI.WebControls.MailDefinition)null).CreateMailMessage((string)null, (global::System.Collections.IDictionary)null, (string)null, (global::System.Web.UI.Control)null);
         }
     }
