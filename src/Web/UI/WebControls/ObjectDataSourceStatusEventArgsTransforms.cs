@@ -15,10 +15,10 @@ namespace System.Web.UI.WebControls {
       string markers = null;
       object _v_ = null;
 
-      // The two-argument constructor tracks only its first argument.
+      // The two-argument constructor tracks both of its arguments.
       basic = "Basic";
       input = "FX";
-      markers = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
+      markers = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1]}";
       new ObjectDataSourceStatusEventArgs(null, null);
 
       // The three-argument constructor tracks 0 and 1. The exception argument at index 2 stays
