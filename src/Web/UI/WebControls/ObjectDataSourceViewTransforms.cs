@@ -185,9 +185,8 @@ namespace System.Web.UI.WebControls {
 
       basic = "Basic";
       input = "FX";
-      markers = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
-      // Update(keys, values, oldValues) takes three arguments, but only index 0 is tracked. Values
-      // and old values are left unmarked.
+      markers = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1,2]}";
+      // Update(keys, values, oldValues) takes three arguments, and all three indices are tracked.
       _v_ = ((ObjectDataSourceView)null).Update(null, null, null);
     }
   }
