@@ -21,8 +21,8 @@ namespace System.Web.UI.WebControls
             default(StyleCollection).Add(null);
             objectType = "Basic";
             targetFramework = "FX";
-            parameterDescriptor = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
-            // Insert keeps index 0 as its tracked position, even though the style argument comes
+            parameterDescriptor = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[1]}";
+            // Insert tracks index 1 as its position, because the style argument comes
             // second in this overload.
             default(StyleCollection).Insert(0, null);
             objectType = "Basic";
