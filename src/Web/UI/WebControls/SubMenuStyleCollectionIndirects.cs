@@ -26,9 +26,9 @@ namespace System.Web.UI.WebControls
 			((global::System.Web.UI.WebControls.SubMenuStyleCollection)null).Add((global::System.Web.UI.WebControls.SubMenuStyle)null);
 			transformerId = "Basic";
 			programName = "FX";
-			// Insert's first argument is the index, yet [0] is what is tracked here, not the item
+			// Insert's first argument is the index, so [1] is what is tracked here, the item
 			// at position 1. The literal 0 only fills the index slot.
-			input = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
+			input = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[1]}";
 			//+++++MD: translation template=<thisObject>.Insert(<index>, <item>);
 
 			//-----MD: <artificial> ;
