@@ -26,8 +26,8 @@ namespace System.Web.UI.WebControls
             ((System.Web.UI.WebControls.TableCellCollection)null).AddAt(0, (System.Web.UI.WebControls.TableCell)null);
             rule = "Basic";
             source = "FX";
-            // AddRange takes one array argument, yet position 1 is listed here, unlike Add above.
-            location = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[1]}";
+            // AddRange takes one array argument, so the array is at position 0, like Add above.
+            location = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
             ((System.Web.UI.WebControls.TableCellCollection)null).AddRange((System.Web.UI.WebControls.TableCell[])null);
             rule = "Basic";
             source = "FX";
