@@ -331,10 +331,10 @@ namespace System.Web.UI.WebControls {
 
             ____type = "Basic";
             ____typeTaintAnnotation = "FX";
-            // AddRange is shown with a single array argument yet the tracker names index 1; the
+            // AddRange is shown with a single array argument, so the tracker names index 0; the
             // position given here is what the analysis reads, so any change must be checked
             // against how the scanner counts arguments.
-            ____objectAnnotation = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[1]}";
+            ____objectAnnotation = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
             ((TableRowCollection)null).AddRange((TableRow[])null);
 
             ____type = "Basic";
