@@ -125,7 +125,7 @@ namespace System.Xml.Linq
             // Descendants
             RULEBOOK = "Basic";
 			FRAMEWORK = "FX";
-			CONFIGURATION = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[]}";
+			CONFIGURATION = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
             System.Collections.Generic.IEnumerable<System.Xml.Linq.XElement> o10 = ((System.Xml.Linq.XContainer)(null)).Descendants(null);
             // ElementsAfterSelf
             RULEBOOK = "Basic";
