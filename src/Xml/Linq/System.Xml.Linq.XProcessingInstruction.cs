@@ -24,8 +24,8 @@ namespace System.Xml.Linq
 			new XProcessingInstruction(( XProcessingInstruction  )null);
 			simple_name = @"Basic";
 			instance_type = @"FX";
-			foo_var = @"{""color"":null,""objectTracker"":false,""parameterTrackers"":[0]}";
-			// Both strings are tracked through the one index 0 entry only; index 1 is not listed.
+			foo_var = @"{""color"":null,""objectTracker"":false,""parameterTrackers"":[0,1]}";
+			// Both strings are tracked: the target at index 0 and the data at index 1.
 			new XProcessingInstruction(( string  )null, ( string  )null);
 			simple_name = @"Basic";
 			instance_type = @"FX";
