@@ -27,9 +27,9 @@ namespace System.Xml.Linq
 			new global::System.Xml.Linq.XDocumentType((global::System.Xml.Linq.XDocumentType)null);
 			transformerId = "Basic";
 			programName = "FX";
-			// Only the name at position 0 is tracked. publicId, systemId and internalSubset are
-			// not tracked by this constructor entry.
-			input = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
+			// The name, publicId, systemId and internalSubset at positions 0 to 3 are all
+			// tracked by this constructor entry.
+			input = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,1,2,3]}";
 			//+++++MD: translation template=new <thisObject>(<name>,<publicId>,<systemId>,<internalSubset>);
 
 			//-----MD: <artificial> ;
