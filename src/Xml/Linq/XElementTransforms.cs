@@ -169,9 +169,9 @@ public class XElementTransforms {
         {
             ((XElement)null).DescendantsAndSelf((XName)null);
         }
-        // Element(XName) and Elements(XName) track only the element, unlike Attribute(XName) and
-        // Descendants(XName), which also track the name.
-        rule = "Basic"; kind = "FX"; tracking = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[]}";
+        // Element(XName) and Elements(XName) track the name as well as the element, like
+        // Attribute(XName) and Descendants(XName).
+        rule = "Basic"; kind = "FX"; tracking = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[0]}";
         {
             ((XContainer)null).Element((XName)null);
         }
@@ -179,7 +179,7 @@ public class XElementTransforms {
         {
             ((XContainer)null).Elements();
         }
-        rule = "Basic"; kind = "FX"; tracking = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[]}";
+        rule = "Basic"; kind = "FX"; tracking = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[0]}";
         {
             ((XContainer)null).Elements((XName)null);
         }
