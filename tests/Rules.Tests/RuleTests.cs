@@ -27,6 +27,8 @@ public class RuleTests
     {
         // The argument DateTime.MinValue is a field named before the call; the call is the member.
         AssertRule(Find("transform", "System.Boolean System.Convert::ToBoolean(System.DateTime)"), "FX", "[0]");
+        // Each MySqlParameter overload has its own rule; none is bound twice.
+        AssertRule(Find("transform", "System.Void MySql.Data.MySqlClient.MySqlParameter::.ctor(System.String,MySql.Data.MySqlClient.MySqlDbType)"), "FX", "[0]");
         Assert.Equal(5261, Group("transform").Count);
     }
 
@@ -34,6 +36,8 @@ public class RuleTests
     public void Sinks()
     {
         AssertRule(Find("sink", "System.Void System.Console::Write(System.Decimal)"), "OUTPUT", "[0]");
+        AssertRule(Find("sink", "System.Void System.IO.File::Move(System.String,System.String)"), "FILE", "[0,1]");
+        AssertRule(Find("sink", "System.Void System.IO.TextWriter::Write(System.String,System.Object,System.Object,System.Object)"), "FILE", "[0]");
         Assert.Equal("SQL", Find("sink", "System.Void System.Data.SqlClient.SqlCommand::.ctor(System.String)").Kind);
         Assert.Equal("OS", Find("sink", "System.Diagnostics.Process System.Diagnostics.Process::Start(System.String)").Kind);
         Assert.Equal("LDAP", Find("sink", "System.Void System.DirectoryServices.DirectorySearcher::.ctor(System.String)").Kind);
@@ -45,6 +49,7 @@ public class RuleTests
     public void Sources()
     {
         Assert.Equal("INPUT", Find("source", "System.Collections.Specialized.NameValueCollection System.Web.HttpRequest::get_QueryString()").Kind);
+        Assert.Equal("INPUT", Find("source", "System.String System.Web.UI.HtmlControls.HtmlInputControl::get_Value()").Kind);
         Assert.Equal(108, Group("source").Count);
     }
 
@@ -52,6 +57,8 @@ public class RuleTests
     public void Indirects()
     {
         AssertRule(Find("indirect", "System.Int32 System.Collections.ArrayList::Add(System.Object)"), "FX", "[0]");
+        // A single-argument AddRange tracks its array at index 0.
+        AssertRule(Find("indirect", "System.Void System.Web.UI.WebControls.TableRowCollection::AddRange(System.Web.UI.WebControls.TableRow[])"), "FX", "[0]");
         Assert.Equal(111, Group("indirect").Count);
     }
 
