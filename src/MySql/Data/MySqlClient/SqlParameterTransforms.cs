@@ -26,28 +26,28 @@ namespace MySql.Data.MySqlClient
             color = "Basic";
             objectTracker = "FX";
             parameterTrackers = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
-            // Only the name is tracked here. The second argument is a cast number that selects
-            // the (string, MySqlDbType) overload.
-            new MySqlParameter((string)null, (MySqlDbType)752);
+            // Only the name is tracked here. The second argument, MySqlDbType.Text, selects the
+            // (string, MySqlDbType) overload.
+            new MySqlParameter((string)null, MySqlDbType.Text);
 
             color = "Basic";
             objectTracker = "FX";
             parameterTrackers = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
-            // The cast number only selects the (string, MySqlDbType, int) overload. Only the name,
+            // MySqlDbType.Text only selects the (string, MySqlDbType, int) overload. Only the name,
             // at index 0, carries taint.
-            new MySqlParameter((string)null, (MySqlDbType)752, (int)0);
+            new MySqlParameter((string)null, MySqlDbType.Text, (int)0);
 
             color = "Basic";
             objectTracker = "FX";
             parameterTrackers = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0]}";
-            new MySqlParameter((string)null, (MySqlDbType)752, (int)0, (string)null);
+            new MySqlParameter((string)null, MySqlDbType.Text, (int)0, (string)null);
 
             color = "Basic";
             objectTracker = "FX";
             // In this ten-argument overload the value is the last argument, at index 9. It is
             // tracked together with the name at index 0.
             parameterTrackers = "{\"color\":null,\"objectTracker\":false,\"parameterTrackers\":[0,9]}";
-            new MySqlParameter((string)null, (MySqlDbType)752, (int)0, ParameterDirection.Input, (bool)false, (byte)0, (byte)0, (string)null, DataRowVersion.Default, (object)null);
+            new MySqlParameter((string)null, MySqlDbType.Text, (int)0, ParameterDirection.Input, (bool)false, (byte)0, (byte)0, (string)null, DataRowVersion.Default, (object)null);
 
             color = "Basic";
             objectTracker = "FX";
