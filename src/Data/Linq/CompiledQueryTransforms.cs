@@ -5,23 +5,6 @@ using System.Linq.Expressions;
 namespace System.Data.Linq
 {
     /// <summary>
-    /// The Object property is read from the conflict, so only the conflict object is tracked.
-    /// </summary>
-    public class ObjectChangeConflictTransforms
-    {
-        public void transform()
-        {
-            String sa;
-            String sb;
-            String sc;
-            Object o;
-sa = "Basic";
-sb = "FX";
-sc = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[]}";
-Object obj = default(ObjectChangeConflict).Object;
-        }
-    }
-    /// <summary>
     /// The Expression getter tracks the compiled query object. Every Compile overload below is
     /// static and tracks only argument 0, the expression tree; the returned delegate is not marked
     /// as tracked.

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Data.Metadata.Edm;
+
+namespace System.Data.Common
+{
+    /// <summary>
+    /// GetFillParameters takes no arguments, so the adapter object is the only thing tracked.
+    /// </summary>
+    public class DataAdapterTransforms
+    {
+        public void transform()
+        {
+            String sa;
+            String sb;
+            String sc;
+sa = "Basic";
+sb = "FX";
+sc = "{\"color\":null,\"objectTracker\":true,\"parameterTrackers\":[]}";
+IDataParameter[] fillParameters = default(DataAdapter).GetFillParameters();
+        }
+    }
+}
